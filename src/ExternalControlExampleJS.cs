@@ -30,7 +30,7 @@ public class ExternalControlExampleJS : MonoBehaviour {
         if (GUILayout.Button("SWITCH")){
 			// The current path is stopped before switching, so only one plays.
 			usePath.SendMessage("Stop");
-			if(usePath==patha)usePath=pathb;
+			if(usePath==patha&&pathb!=null)usePath=pathb;
 			else usePath=patha;
 			usePath.SendMessage("Play");
 		}
